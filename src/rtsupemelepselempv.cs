@@ -1180,7 +1180,7 @@ public class rtsupemelepselempv : IILBO, IContext, IIlboCallOut
 
     #endregion
 
-     #region MyRegion
+     #region FillMessageObject
     /// <summary>
     /// Records a failure in the session's message list so the screen can show it. Any failure
     /// inside, such as no current HTTP context, no "SessionManager" entry in the session, or a
