@@ -1194,8 +1194,8 @@ public class rtsupemelepselempv : IILBO, IContext, IIlboCallOut
             // Throws if HttpContext.Current or the session is null, for example on a thread that
             // is not serving a request. The empty catch block below turns that into a silent
             // no-op.
-            ISessionManager IISManager = (ISessionManager)System.Web.HttpContext.Current.Session["SessionManager"];
-            IMessage IMsg = IISManager.GetMessageObject();
+            ISessionManager ISManager = (ISessionManager)System.Web.HttpContext.Current.Session["SessionManager"];
+            IMessage IMsg = ISManager.GetMessageObject();
             // The arguments go in this order: error number, message text, then the method label
             // with its argument values. The last argument is always the fixed "5" for every caller
             // in this class.
